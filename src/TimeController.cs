@@ -1,0 +1,4 @@
+public class TimeController
+{
+    public static bool parktest;
+}
