@@ -11,7 +11,7 @@ public class ParkingLot : MonoBehaviour
     public GameObject controls;
     public Image progress;
     public GameObject FullImage;
-    private float CFS;
+    private float fill;
 
     public bool stay;
     public bool exit;
@@ -25,12 +25,12 @@ public class ParkingLot : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
-        progress.fillAmount = CFS;
+        progress.fillAmount = fill;
 
-        if(CFS == 0)
+        if(fill == 0)
         {
             FullImage.SetActive(false);
-        }else if (CFS > 0)
+        }else if (fill > 0)
         {
             FullImage.SetActive(true);
         }
@@ -49,7 +49,7 @@ public class ParkingLot : MonoBehaviour
             
         }
 
-        print(CFS);
+        print(fill);
     }
 
 
@@ -59,28 +59,28 @@ public class ParkingLot : MonoBehaviour
         if (col.gameObject.name == "FL")
         {
 
-            CFS += 0.25f;
+            fill += 0.25f;
 
         }
 
         if (col.gameObject.name == "FR")
         {
 
-            CFS += 0.25f;
+            fill += 0.25f;
 
         }
 
         if (col.gameObject.name == "RR")
         {
 
-            CFS += 0.25f;
+            fill += 0.25f;
 
         }
 
         if (col.gameObject.name == "RL")
         {
 
-            CFS += 0.25f;
+            fill += 0.25f;
 
         }
     }
@@ -93,28 +93,28 @@ public class ParkingLot : MonoBehaviour
         if (col.gameObject.name == "FL")
         {
 
-            CFS -= 0.25f;
+            fill -= 0.25f;
 
         }
 
         if (col.gameObject.name == "FR")
         {
 
-            CFS -= 0.25f;
+            fill -= 0.25f;
 
         }
 
         if (col.gameObject.name == "RR")
         {
 
-            CFS -= 0.25f;
+            fill -= 0.25f;
 
         }
 
         if (col.gameObject.name == "RL")
         {
 
-            CFS -= 0.25f;
+            fill -= 0.25f;
 
         }
 
